@@ -1,0 +1,36 @@
+namespace ChemDrawControlConst11 {
+    using System;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    ///ArrowsClass
+    ///</summary>
+    [DefaultMember("Item")]
+    [Guid("CAB2727D-7D2A-43DB-A8F3-5E24470AD8BC")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport()]
+    public class ArrowsClass : IChemDrawArrows, Arrows, System.Collections.IEnumerable {
+
+        /// <summary>
+        ///GetEnumerator method 
+        ///</summary>
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
+            "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
+            "a3a")]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        /// <summary>
+        ///Item method 
+        ///</summary>
+        [DispId(0)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IChemDrawArrow Item([In()] int index);
+    }
+}
