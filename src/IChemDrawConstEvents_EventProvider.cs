@@ -400,6 +400,16 @@ namespace ChemDrawControlConst11
         }
 
         /// <summary>
+        /// Join the add_ and remove_ methods above to the events of IChemDrawConstEvents_Event.
+        /// </summary>
+        event IChemDrawConstEvents_ToolChangedEventHandler IChemDrawConstEvents_Event.ToolChanged { add { add_ToolChanged(value); } remove { remove_ToolChanged(value); } }
+        event IChemDrawConstEvents_SelectionChangedEventHandler IChemDrawConstEvents_Event.SelectionChanged { add { add_SelectionChanged(value); } remove { remove_SelectionChanged(value); } }
+        event IChemDrawConstEvents_ClickEventHandler IChemDrawConstEvents_Event.Click { add { add_Click(value); } remove { remove_Click(value); } }
+        event IChemDrawConstEvents_DblClickEventHandler IChemDrawConstEvents_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
+        event IChemDrawConstEvents_DataChangedEventHandler IChemDrawConstEvents_Event.DataChanged { add { add_DataChanged(value); } remove { remove_DataChanged(value); } }
+        event IChemDrawConstEvents_StatusChangedEventHandler IChemDrawConstEvents_Event.StatusChanged { add { add_StatusChanged(value); } remove { remove_StatusChanged(value); } }
+
+        /// <summary>
         /// Only stores the container. No connection is made until the first add_ call. The cast
         /// requires the object to implement IConnectionPointContainer.
         /// </summary>

@@ -1,0 +1,16 @@
+/*
+ * Declares the COM interface of a named tag on a drawn object, as GetObjectTag and MakeObjectTag
+ * return it. The library only passes it along.
+ */
+using System;
+using System.Runtime.InteropServices;
+
+namespace ChemDrawControlConst11
+{
+	[ComImport]
+	[TypeLibType(((short) 0x1050))]
+	[Guid("70B1CBB5-1716-447D-8A79-AEDC68F4B600")]
+	public interface IChemDrawObjectTag
+	{
+	}
+}

@@ -1,0 +1,16 @@
+/*
+ * Declares the COM interface of a point, as IChemDrawRect.PtInRect tests it. The library only
+ * passes it along.
+ */
+using System;
+using System.Runtime.InteropServices;
+
+namespace ChemDrawControlConst11
+{
+	[ComImport]
+	[TypeLibType(((short) 0x1050))]
+	[Guid("273719BF-C950-43F9-B2A7-7434263EE465")]
+	public interface Point
+	{
+	}
+}
