@@ -418,11 +418,30 @@ namespace ChemDrawControlConst11
             m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         /// <summary>
-        /// Only suppresses finalization. Sinks that are still advised stay connected until their
-        /// handlers are removed through the remove_ methods.
+        /// Unadvises every sink still held, releases the connection point and returns the provider
+        /// to its initial state, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((null != m_ConnectionPoint)){
+                    int count  = m_aEventSinkHelpers.Count;
+                    for (int i  = 0; (i < count); i = (i + 1)){
+                         IChemDrawConstEvents_SinkHelper sinkHelper = ((IChemDrawConstEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    m_aEventSinkHelpers = null;
+                    IConnectionPoint connectionPoint = m_ConnectionPoint;
+                    m_ConnectionPoint = null;
+                    Marshal.ReleaseComObject(connectionPoint);
+                }
+            }
+            finally
+            {
+               System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
         /// <summary>

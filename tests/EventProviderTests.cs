@@ -108,6 +108,23 @@ public class EventProviderTests {
     }
 
     [Fact]
+    public void Dispose_UnadvisesEverySinkStillHeld_AndTheNextAddStartsOver() {
+        var control = new StandInControl();
+        var events = EventsOf(control);
+        int calls = 0;
+        events.DataChanged += () => calls += 10;
+        events.Click += (ref bool flag) => calls += 10;
+
+        Record.Exception(() => ((IDisposable)events).Dispose());
+        control.FireDataChanged();
+        control.FireClick(false);
+        events.DataChanged += () => calls++;
+        control.FireDataChanged();
+
+        Assert.Equal(1, calls);
+    }
+
+    [Fact]
     public void ComEventInterface_JoinsTheEventInterfaceToTheProviderAndTheLookedUpSourceInterface() {
         var joined = Joined();
 
