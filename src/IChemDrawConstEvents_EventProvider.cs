@@ -28,11 +28,11 @@ namespace ChemDrawControlConst11
         private void Init()
         {
             IConnectionPoint tmpConnectionPoint = null;
-            Guid CLSID_IChemDrawCtlDocMSEvents = new Guid("{0D8E6D4C-325D-451F-BB80-24CC7F9E6165}");
+            Guid IID_IChemDrawConstEvents = new Guid("{0D8E6D4C-325D-451F-BB80-24CC7F9E6165}");
             // FindConnectionPoint reports failure as an exception, which leaves m_ConnectionPoint
             // null. The calling add_ method's finally block still releases the lock.
-            m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_IChemDrawCtlDocMSEvents, out tmpConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID_IChemDrawConstEvents, out tmpConnectionPoint);
+            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
