@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace ChemDrawControlConst11
 {
 	[ComImport]
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("E2FFE70F-E351-4DE5-903F-16C5B27DC7F9")]
 	public interface Annotation
 	{

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace ChemDrawControlConst11
 {
 	[ComImport]
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("9C9EE61B-241B-4D1A-9DD6-215CE900FA8A")]
 	public interface Caption
 	{

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace ChemDrawControlConst11
 {
 	[ComImport]
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("B28AC295-26C4-4F7A-A255-37B78AF29978")]
 	public interface IChemDrawAltGroup : IChemDrawObject
 	{

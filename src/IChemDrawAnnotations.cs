@@ -11,12 +11,12 @@ using System.Reflection;
 namespace ChemDrawControlConst11
 {
 	[ComImport]
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("C69BC53A-32FA-43D2-A557-97C2677116D2")]
 	[DefaultMember("Item")]
 	public interface IChemDrawAnnotations : IEnumerable
 	{
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		IEnumerator GetEnumerator();

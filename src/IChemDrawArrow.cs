@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace ChemDrawControlConst11
 {
 	[ComImport]
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("DC9272A5-9E8F-4656-94D5-F24D3B9AC276")]
 	public interface IChemDrawArrow : IChemDrawObject
 	{

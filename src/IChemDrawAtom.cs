@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace ChemDrawControlConst11
 {
 	[ComImport]
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("47CBDE6A-FE11-41D3-BA23-9DF23BA43CBF")]
 	public interface IChemDrawAtom : IChemDrawObject
 	{

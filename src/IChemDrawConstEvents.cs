@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 namespace ChemDrawControlConst11
 {
 	[ComImport]
-	[TypeLibType(((short) 0x1000))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("0D8E6D4C-325D-451F-BB80-24CC7F9E6165")]
 	public interface IChemDrawConstEvents

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 namespace ChemDrawControlConst11
 {
 	[ComVisible(false)]
-	[TypeLibType(((short) 0x10))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComEventInterface(typeof(IChemDrawConstEvents), typeof(IChemDrawConstEvents_EventProvider))]
 	public interface IChemDrawConstEvents_Event
 	{

@@ -12,7 +12,7 @@ namespace ChemDrawControlConst11 {
     /// <summary>
     ///SinkHelper class
     ///</summary>
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class IChemDrawConstEvents_SinkHelper : ChemDrawControlConst11.IChemDrawConstEvents {
         

@@ -19,7 +19,7 @@ namespace ChemDrawControlConst11
 	/// members or inserting new ones between them breaks calls. Late-bound callers reach each
 	/// member by its DispId instead.
 	/// </summary>
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	[Guid("488D02F8-B874-4EAF-9A12-F7DD8C895CA0")]
 	public interface IChemDrawObjects : IEnumerable
@@ -29,7 +29,7 @@ namespace ChemDrawControlConst11
 		/// IEnumVARIANT that the control returns as an IEnumerator, which is what lets foreach walk
 		/// the collection.
 		/// </summary>
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

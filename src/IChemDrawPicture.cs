@@ -11,7 +11,7 @@ using System.Runtime.CompilerServices;
 namespace ChemDrawControlConst11
 {
 	[ComImport]
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("108A38A7-A0A1-4534-B59B-EFAEBC96D489")]
 	public interface IChemDrawPicture : IChemDrawObject
 	{

@@ -11,7 +11,7 @@ namespace ChemDrawControlConst11
 {
 	[ComImport]
 	[Guid("F06B3507-3060-4095-8406-BBBDD00A054E")]
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IChemDrawPlasmidMap : IChemDrawObject
 	{
 		[DispId(0x13)]

@@ -15,10 +15,10 @@ namespace ChemDrawControlConst11
 	[ComImport]
 	[Guid("E06B3507-3060-4095-8406-AAADD00A054E")]
 	[DefaultMember("Item")]
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IChemDrawPlasmidMaps : IEnumerable
 	{
-	    [TypeLibFunc(1)]
+	    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

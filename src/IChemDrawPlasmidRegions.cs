@@ -12,13 +12,13 @@ using System.Runtime.CompilerServices;
 
 namespace ChemDrawControlConst11
 {
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	[ComImport]
 	[Guid("DEFB3507-3060-4095-8406-DEFDD00A054E")]
 	public interface IChemDrawPlasmidRegions : IEnumerable
 	{
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		IEnumerator GetEnumerator();

@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 
 namespace ChemDrawControlConst11
 {
-	[TypeLibType(((short) 0x1050)), Guid("F1D58CFF-BF62-4A96-9889-BF509CEE2134")]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("F1D58CFF-BF62-4A96-9889-BF509CEE2134")]
 	[ComImport]
 	public interface IChemDrawRect
 	{

@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 namespace ChemDrawControlConst11
 {
 	[Guid("9E1AA3CF-C409-4B36-86B6-28FE7BACD504")]
-	[TypeLibType(((short) 0x1050))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IChemDrawSGComponent
 	{
